@@ -64,8 +64,6 @@ namespace Saturn32M_HelpV1
                     if (textboxProcurar.Text.Length > 0)
                     {
                         
-                        TextRange textRange = new TextRange(fdoc.ContentStart, fdoc.ContentEnd);
-
                         //Search the word using TextPointer    
                         string text = textboxProcurar.Text;
                         TextPointer pointer = fdoc.ContentStart;
